@@ -16,12 +16,14 @@ namespace Plugin.Extension.Tests
                 logger.Information("Order {Number}", 7);
                 logger.Error("Failed");
                 logger.Error(new InvalidOperationException("broken"), "Crashed");
+                logger.Fatal(new Exception("x"), "Stopped");
                 logger.Warning("Slow");
                 logger.Debug("Detail");
             });
 
             Assert.Equal(string.Join(Environment.NewLine, "INFO Order 7", "ERROR Failed", "ERROR Crashed",
-                "System.InvalidOperationException: broken", "WARN Slow", "WARN Detail", ""), output);
+                "System.InvalidOperationException: broken", "ERROR Stopped", "System.Exception: x",
+                "WARN Slow", "WARN Detail", ""), output);
         }
 
         [Fact]

@@ -19,13 +19,13 @@ namespace Plugin.Extension.LogEventSinks
             // A null provider renders with the current culture.
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error carries the exception through. Fatal, Debug, Verbose and Warning all fall
-            // to Warn below, and exceptions on non-Error events are dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal carry the exception through. Debug, Verbose and Warning all fall
+            // to Warn below, and exceptions on those events are dropped.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
